@@ -1,0 +1,10 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace Database
+{
+    public class TblProjectMaster
+    {
+        [Key]
+        public int Id { get; set; }
+    }
+}
