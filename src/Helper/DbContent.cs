@@ -27,14 +27,14 @@ namespace Database.Helper
                     }
                     // The still image shown with the audio prefers the high-resolution link, then
                     // the low one, and only then the localized text.
-                    content.AdditionalContent = dbContent?.Image?.ImageHigh ?? dbContent?.Image?.ImageLow ??
+                    content.AdditionalContent = dbContent.Image?.ImageHigh ?? dbContent.Image?.ImageLow ??
                                                 DbLanguage.GetContent(dbContent.Content, language, defaultLanguage);
                     content.CustomFlag = dbContent.AutoPlay;
                     
                     break;
                 case EnumContentType.ImageAudio:
                 case EnumContentType.Image:
-                    content.Content = dbContent?.Image?.ImageHigh ?? dbContent?.Image?.ImageLow;
+                    content.Content = dbContent.Image?.ImageHigh ?? dbContent.Image?.ImageLow;
                     // Text here falls back to "De", not to defaultLanguage.
                     content.AdditionalContent = DbLanguage.GetContent(dbContent.Content, language, "De");
                     break;
